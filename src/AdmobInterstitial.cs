@@ -22,15 +22,15 @@ public class AdmobInterstitial : MonoBehaviour
 		
 		// Update depends on jo, so loading starts here before any frame runs.
 		AdmobInterstitial.jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-		AdmobInterstitial.jo.Call ("playintads", new System.Object[]{AdmobInterstitial.InterUnit_Id});
+		AdmobInterstitial.jo.Call ("playintads", AdmobInterstitial.InterUnit_Id);
 	}
 	
 	public virtual void  Update()
 	{
-		if (AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded", new System.Object[0]) && this.bol_) {
+		if (AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded") && this.bol_) {
 			// Cleared before display so later frames never show the ad again.
 			this.bol_ = false;
-			AdmobInterstitial.jo.Call ("displayInterstitial", new System.Object[0]);
+			AdmobInterstitial.jo.Call ("displayInterstitial");
 		}
 	}
 	

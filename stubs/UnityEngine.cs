@@ -16,12 +16,12 @@ namespace UnityEngine
 			this.obj = Activator.CreateInstance(Type.GetType(className));
 		}
 
-		public void Call(String methodName, Object[] args)
+		public void Call(String methodName, params Object[] args)
 		{
 			this.Call<Object>(methodName, args);
 		}
 
-		public T Call<T>(String methodName, Object[] args)
+		public T Call<T>(String methodName, params Object[] args)
 		{
 			return (T)this.obj.GetType().GetMethod(methodName).Invoke(this.obj, args);
 		}
